@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class flashlight : MonoBehaviour
 {
-	public flashlight()
-	{
-	}
-
 	/// <summary>
 	/// Each mode needs a camera tagged MainCamera, since Camera.main is null without one and the
 	/// assignment would throw.
